@@ -16,27 +16,27 @@ namespace Agilent.SYVOTOR.NPR
         /// </summary>
         [DllImport("MideMex.dll",CallingConvention=CallingConvention.StdCall)]
         [SuppressUnmanagedCodeSecurity]
-        public static extern double CalculateProbe1Phase(double p0);
+        public static extern double CalculateProbe1Phase(double power);
         
         [DllImport("MideMex.dll",CallingConvention=CallingConvention.StdCall)]
         [SuppressUnmanagedCodeSecurity]
-        public static extern double CalculateProbe1Power(double p0);
+        public static extern double CalculateProbe1Power(double power);
 
         [DllImport("MideMex.dll",CallingConvention=CallingConvention.StdCall)]
         [SuppressUnmanagedCodeSecurity]
-        public static extern double CalculateProbe2Phase(double p0, double p1);
+        public static extern double CalculateProbe2Phase(double p1, double p2);
 
         [DllImport("MideMex.dll",CallingConvention=CallingConvention.StdCall)]
         [SuppressUnmanagedCodeSecurity]
-        public static extern double CalculateCancelPhase(double p0, double p1);
+        public static extern double CalculateCancelPhase(double p1, double p2);
         
         [DllImport("MideMex.dll",CallingConvention=CallingConvention.StdCall)]
         [SuppressUnmanagedCodeSecurity]
-        public static extern double CalculateFinalPhase(double p0, double p1, double p2, double p3);
+        public static extern double CalculateFinalPhase(double p1, double p2, double p3, double p4);
         
         [DllImport("MideMex.dll",CallingConvention=CallingConvention.StdCall)]
         [SuppressUnmanagedCodeSecurity]
-        public static extern double CalculateFinalPower(double p0, double p1, double p2, double p3);
+        public static extern double CalculateFinalPower(double p1, double p2, double p3, double p4);
     }
     
 }
