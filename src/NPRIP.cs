@@ -1,5 +1,3 @@
-using System.Security;
-
 namespace Agilent.SYVOTOR.NPR
 {
     /// <summary>
